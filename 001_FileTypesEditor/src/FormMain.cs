@@ -352,6 +352,18 @@ namespace File_Types_Editor
             }
         }
 
+        private void supportToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Process.Start("http://support.example");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ex.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         /// <summary>
         /// Window layout and both list states are written into the settings before the single Save
         /// call. Anything assigned after Save would be lost.
@@ -689,6 +701,7 @@ namespace File_Types_Editor
             this.supportToolStripMenuItem.Name = "supportToolStripMenuItem";
             this.supportToolStripMenuItem.Size = new System.Drawing.Size(116, 22);
             this.supportToolStripMenuItem.Text = "Support";
+            this.supportToolStripMenuItem.Click += new System.EventHandler(this.supportToolStripMenuItem_Click);
             // 
             // aboutToolStripMenuItem
             // 

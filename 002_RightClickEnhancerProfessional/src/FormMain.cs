@@ -7,6 +7,7 @@ using System.Threading;
 using NLocalizer;
 using System.IO;
 using Microsoft.Win32;
+using File_Types_Editor;
 
 namespace Right_Click_Enhancer_Professional
 {
