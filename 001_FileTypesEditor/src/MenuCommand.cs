@@ -118,11 +118,12 @@ namespace File_Types_Editor
             try
             {
                 // Registry.SetValue needs the full path with the hive, which RegistryPath holds.
-                // Here the location is always quoted, even with empty arguments.
-                Registry.SetValue(RegistryPath, null, Name);
+                // Here the location is always quoted, even with empty arguments. The default value
+                // is named "" rather than null, which Mono's Registry.SetValue rejects.
+                Registry.SetValue(RegistryPath, "", Name);
                 Registry.SetValue(RegistryPath, "Icon", Icon);
                 Command = string.Format(@"""{0}"" {1}", Location, Arguments);
-                Registry.SetValue(RegistryPath + "\\command", null, Command);
+                Registry.SetValue(RegistryPath + "\\command", "", Command);
             }
             catch (UnauthorizedAccessException unauthorizedAccessException)
             {

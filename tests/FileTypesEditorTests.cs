@@ -1,0 +1,335 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using CrashReporterDotNET;
+using File_Types_Editor;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Jobs of the File Types Editor, on the test run's own copy of the seeded registry. Each test
+    /// registers names of its own, as the registry and the editor's lists live for the whole run.
+    /// </summary>
+    public class FileTypesEditorTests
+    {
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static FileExtension AddExtension(string extension, string progId)
+        {
+            var fileExtension = new FileExtension
+            {
+                Extension = extension,
+                FileType = new FileType { ProgID = progId, Description = progId + " document", Icon = progId + ".ico,0" }
+            };
+            fileExtension.Add();
+            return fileExtension;
+        }
+
+        [Fact]
+        public void MainWindowListsExtensionsInTheSharedLanguageAndKeepsItsLayout()
+        {
+            const string settingsKey = @"HKEY_CURRENT_USER\Software\ZalroVia\File Types Editor";
+            Registry.SetValue(settingsKey, "Language", "German");
+            Program.ReportCrashObject = new ReportCrash();
+            using (var form = new FormMain())
+            {
+                form.Show();
+                var rows = Field<ObjectListView>(form, "objectListViewExtensions").Items.Cast<ListViewItem>()
+                    .ToDictionary(i => i.Text, i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
+                Assert.Equal(new[] { ".txt", "txtfile", "Text Document" }, rows[".txt"]);
+                Assert.Equal(new[] { ".xyz", ".xyz", "XYZ File" }, rows[".xyz"]);
+                Assert.Same(FileExtension.FileExtensions.First(e => e.Extension == ".txt").FileType,
+                    FileExtension.FileExtensions.First(e => e.Extension == ".log").FileType);
+                Assert.Equal("German", File_Types_Editor.Properties.Settings.Default.Language);
+                form.Close();
+            }
+            Assert.Matches(@"^-?\d+,-?\d+,\d+,\d+,Normal;\d+;\d+$", (string)Registry.GetValue(settingsKey, "WindowSettings", null));
+            Assert.NotEmpty((string)Registry.GetValue(settingsKey, "ExtensionsListState", null));
+        }
+
+        [Fact]
+        public void AddedExtensionIsRegisteredWithItsFileType()
+        {
+            var fileExtension = AddExtension(".f19", "f19file");
+
+            Assert.Equal("f19file", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f19", null, null));
+            Assert.Equal("f19file document", Registry.GetValue(@"HKEY_CLASSES_ROOT\f19file", null, null));
+            Assert.Equal("f19file.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\f19file\DefaultIcon", null, null));
+            Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"f19file\shell"));
+            Assert.Same(fileExtension.FileType, FileType.FileTypes["f19file"]);
+        }
+
+        [Fact]
+        public void ChangeFileTypeDialogMovesTheExtensionToTheChosenType()
+        {
+            var fileExtension = AddExtension(".f4", "f4old");
+            var oldFileType = fileExtension.FileType;
+            var newFileType = new FileType { ProgID = "f4new", Description = "F4 New", Icon = "f4.ico,0" };
+            newFileType.Add();
+            using (var dialog = new ChangeFileType { FileExtensionToChange = fileExtension })
+            {
+                dialog.Show();
+                var list = Field<ListBox>(dialog, "listBoxFileTypes");
+                Assert.Same(oldFileType, list.SelectedItem);
+                Assert.Contains(newFileType, list.Items.Cast<FileType>());
+
+                list.SelectedItem = null;
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+                Assert.Equal(Messages.SelectFileTypeError, Field<ErrorProvider>(dialog, "errorProvider").GetError(list));
+
+                list.SelectedItem = newFileType;
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("f4new", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f4", null, null));
+            Assert.Same(newFileType, fileExtension.FileType);
+            Assert.Contains(fileExtension, newFileType.FileExtensions);
+            Assert.DoesNotContain(fileExtension, oldFileType.FileExtensions);
+        }
+
+        [Fact]
+        public void FileTypeDialogAddsAFileTypeOnlyWithANewProgIDAndAnIcon()
+        {
+            using (var dialog = new FileTypeDialog())
+            {
+                dialog.Show();
+                var progId = Field<TextBox>(dialog, "textBoxProgID");
+                var icon = Field<TextBox>(dialog, "textBoxIcon");
+                var errors = Field<ErrorProvider>(dialog, "errorProvider");
+
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+                Assert.Equal(Messages.EmptyIconError, errors.GetError(icon));
+
+                progId.Text = "txtfile";
+                icon.Text = "f5.ico,0";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+                Assert.Equal(Messages.ProgIDExitsError, errors.GetError(progId));
+
+                progId.Text = "f5file";
+                Field<TextBox>(dialog, "textBoxDescription").Text = "F5 Document";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("F5 Document", Registry.GetValue(@"HKEY_CLASSES_ROOT\f5file", null, null));
+            Assert.Equal("f5.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\f5file\DefaultIcon", null, null));
+            Assert.True(FileType.FileTypes.ContainsKey("f5file"));
+        }
+
+        [Fact]
+        public void FileTypeDialogEditsDescriptionAndIcon()
+        {
+            var fileType = AddExtension(".f6", "f6file").FileType;
+            using (var dialog = new FileTypeDialog { FileTypeToChange = fileType })
+            {
+                dialog.Show();
+                Assert.True(Field<TextBox>(dialog, "textBoxProgID").ReadOnly);
+                Field<TextBox>(dialog, "textBoxDescription").Text = "F6 Edited";
+                Field<TextBox>(dialog, "textBoxIcon").Text = "f6edited.ico,1";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("F6 Edited", Registry.GetValue(@"HKEY_CLASSES_ROOT\f6file", null, null));
+            Assert.Equal("f6edited.ico,1", Registry.GetValue(@"HKEY_CLASSES_ROOT\f6file\DefaultIcon", null, null));
+        }
+
+        [Fact]
+        public void RemovedFileTypeLeavesItsExtensionsAsTheirOwnTypes()
+        {
+            AddExtension(".f7", "f7file");
+            FileExtension.GetFileExtensions();
+            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".f7");
+
+            Assert.True(FileType.FileTypes["f7file"].Remove());
+
+            Assert.Null(Registry.ClassesRoot.OpenSubKey("f7file"));
+            Assert.Equal("", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f7", null, null));
+            Assert.Equal(".f7", fileExtension.FileType.ProgID);
+            Assert.False(FileType.FileTypes.ContainsKey("f7file"));
+            Assert.False(new FileType { ProgID = "f7file" }.Remove());
+        }
+
+        [Fact]
+        public void ExportWritesTheKeyTreeAsRegFile()
+        {
+            var path = Path.GetTempFileName();
+            Registry.ClassesRoot.OpenSubKey("htmlfile").Export(path);
+
+            var text = File.ReadAllText(path, Encoding.Unicode);
+            Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(path).Take(2));
+            Assert.StartsWith("Windows Registry Editor Version 5.00" + Environment.NewLine + Environment.NewLine + @"[HKEY_CLASSES_ROOT\htmlfile]", text);
+            Assert.Contains("@=\"HTML Document\"", text);
+            Assert.Contains(@"[HKEY_CLASSES_ROOT\htmlfile\shell\edit\command]", text);
+            Assert.Contains(@"@=""\""C:\\Windows\\System32\\notepad.exe\"" \""%1\""""", text);
+        }
+
+        [Fact]
+        public void RemovedExtensionLeavesTheRegistryAndTheList()
+        {
+            AddExtension(".f9", "f9file");
+            FileExtension.GetFileExtensions();
+            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".f9");
+
+            Assert.True(fileExtension.Remove());
+
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(".f9"));
+            Assert.DoesNotContain(fileExtension, FileExtension.FileExtensions);
+        }
+
+        [Fact]
+        public void CommandDialogAddsACommandOnlyWithANewNameAndALocation()
+        {
+            var fileType = AddExtension(".f10", "f10file").FileType;
+            using (var dialog = new CommandDialog { FileTypeToAddCommand = fileType })
+            {
+                dialog.Show();
+                var name = Field<TextBox>(dialog, "textBoxName");
+                var location = Field<TextBox>(dialog, "textBoxLocation");
+                var errors = Field<ErrorProvider>(dialog, "errorProvider");
+
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+                Assert.Equal(Messages.EmptyNameError, errors.GetError(name));
+                Assert.Equal(Messages.EmptyLocationError, errors.GetError(location));
+
+                name.Text = "Open With Viewer";
+                location.Text = @"C:\Tools\viewer.exe";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("Open With Viewer", Registry.GetValue(@"HKEY_CLASSES_ROOT\f10file\shell\openwithviewer", null, null));
+            Assert.Equal(@"""C:\Tools\viewer.exe"" ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\f10file\shell\openwithviewer\command", null, null));
+            Assert.Equal("openwithviewer", fileType.MenuCommands.Single().KeyName);
+
+            using (var dialog = new CommandDialog { FileTypeToAddCommand = fileType })
+            {
+                dialog.Show();
+                var name = Field<TextBox>(dialog, "textBoxName");
+                name.Text = "open with VIEWER";
+                Field<TextBox>(dialog, "textBoxLocation").Text = @"C:\Tools\other.exe";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.None, dialog.DialogResult);
+                Assert.Equal(Messages.ContextMenuEntryExistsError, Field<ErrorProvider>(dialog, "errorProvider").GetError(name));
+            }
+        }
+
+        [Fact]
+        public void CommandDialogEditsTheCommand()
+        {
+            var fileType = AddExtension(".f11", "f11file").FileType;
+            var command = new MenuCommand { Name = "Print", Location = "print.exe", FileType = fileType, EnabledFlag = true };
+            command.Add();
+            using (var dialog = new CommandDialog { MenuCommandToChange = command })
+            {
+                dialog.Show();
+                Field<TextBox>(dialog, "textBoxName").Text = "Print Now";
+                Field<TextBox>(dialog, "textBoxArguments").Text = "/p \"%1\"";
+                dialog.buttonAccept.PerformClick();
+                Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            }
+            Assert.Equal("Print Now", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print", null, null));
+            Assert.Equal(@"""print.exe"" /p ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print\command", null, null));
+        }
+
+        [Fact]
+        public void DisabledCommandMovesToTheEditorsKeyAndBack()
+        {
+            var fileType = AddExtension(".f12", "f12file").FileType;
+            var command = new MenuCommand { Name = "Play", Location = "player.exe", FileType = fileType, EnabledFlag = true };
+            command.Add();
+
+            command.Enabled = false;
+            Assert.False(command.Enabled);
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"f12file\shell\Play"));
+            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\ZalroVia\Right Click Editor\f12file\Play\command", null, null));
+            fileType.GetContextMenu();
+            Assert.False(fileType.MenuCommands.Single().Enabled);
+
+            command.Enabled = true;
+            Assert.True(command.Enabled);
+            Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ZalroVia\Right Click Editor\f12file\Play"));
+            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_CLASSES_ROOT\f12file\shell\Play\command", null, null));
+        }
+
+        [Fact]
+        public void RemovedCommandLeavesTheRegistryAndTheList()
+        {
+            var fileType = AddExtension(".f13", "f13file").FileType;
+            var command = new MenuCommand { Name = "Burn", Location = "burn.exe", FileType = fileType, EnabledFlag = true };
+            command.Add();
+
+            Assert.True(command.Remove());
+
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"f13file\shell\Burn"));
+            Assert.Empty(fileType.MenuCommands);
+        }
+
+        [Fact]
+        public void CommandLineSplitsOnSpacesOutsideQuotes()
+        {
+            Assert.Equal(new[] { @"C:\My App\a.exe", "-x", "\"b c\"" }, HelperMethods.CommandLineToArgs("\"C:\\My App\\a.exe\"  -x \"b c\""));
+            Assert.Equal(new[] { "notepad.exe", "%1" }, HelperMethods.CommandLineToArgs(" notepad.exe %1 "));
+        }
+
+        [Fact]
+        public void RegistryMoveCopiesTheTreeWithValueKindsThenDeletesTheSource()
+        {
+            using (var source = Registry.CurrentUser.CreateSubKey(@"Software\Tests\MoveSource"))
+            using (var child = source.CreateSubKey(@"child\grandchild"))
+            {
+                source.SetValue("text", "value");
+                child.SetValue("number", 7, RegistryValueKind.DWord);
+                using (var destination = Registry.CurrentUser.CreateSubKey(@"Software\Tests\MoveDestination"))
+                    Assert.True(HelperMethods.RegistryMove(source, destination));
+            }
+            Assert.Null(Registry.CurrentUser.OpenSubKey(@"Software\Tests\MoveSource"));
+            using (var destination = Registry.CurrentUser.OpenSubKey(@"Software\Tests\MoveDestination"))
+            {
+                Assert.Equal("value", destination.GetValue("text"));
+                using (var grandchild = destination.OpenSubKey(@"child\grandchild"))
+                {
+                    Assert.Equal(7, grandchild.GetValue("number"));
+                    Assert.Equal(RegistryValueKind.DWord, grandchild.GetValueKind("number"));
+                }
+            }
+        }
+
+        [Fact]
+        public void WindowSettingsRestoreWhatWasRecordedAndIgnoreUnreadableText()
+        {
+            string text;
+            using (var form = new Form { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(30, 40, 500, 400) })
+            using (var split = new SplitContainer { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(split);
+                split.SplitterDistance = 120;
+                text = WindowSettings.Record("", form, split);
+            }
+            using (var form = new Form())
+            using (var split = new SplitContainer { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(split);
+                WindowSettings.Restore(text, form, split);
+                Assert.Equal(new System.Drawing.Rectangle(30, 40, 500, 400), form.Bounds);
+                Assert.Equal(120, split.SplitterDistance);
+
+                WindowSettings.Restore("not,a;layout", form, split);
+                WindowSettings.Restore("", form, split);
+                Assert.Equal(new System.Drawing.Rectangle(30, 40, 500, 400), form.Bounds);
+            }
+        }
+    }
+}
