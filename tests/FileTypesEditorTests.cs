@@ -36,8 +36,18 @@ namespace Tests
             return fileExtension;
         }
 
+        private static string[][] Rows(ObjectListView list)
+        {
+            return list.Items.Cast<ListViewItem>().Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray()).ToArray();
+        }
+
+        /// <summary>
+        /// The settings provider can be registered once a run, so the main window's jobs share one
+        /// start: list, filter, the selected extension's commands, the shared language and the
+        /// layout kept at close.
+        /// </summary>
         [Fact]
-        public void MainWindowListsExtensionsInTheSharedLanguageAndKeepsItsLayout()
+        public void MainWindowListsFiltersShowsCommandsAndKeepsItsSettings()
         {
             const string settingsKey = @"HKEY_CURRENT_USER\Software\ZalroVia\File Types Editor";
             Registry.SetValue(settingsKey, "Language", "German");
@@ -45,13 +55,25 @@ namespace Tests
             using (var form = new FormMain())
             {
                 form.Show();
-                var rows = Field<ObjectListView>(form, "objectListViewExtensions").Items.Cast<ListViewItem>()
-                    .ToDictionary(i => i.Text, i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray());
+                var extensions = Field<ObjectListView>(form, "objectListViewExtensions");
+                var rows = Rows(extensions).ToDictionary(r => r[0]);
                 Assert.Equal(new[] { ".txt", "txtfile", "Text Document" }, rows[".txt"]);
                 Assert.Equal(new[] { ".xyz", ".xyz", "XYZ File" }, rows[".xyz"]);
                 Assert.Same(FileExtension.FileExtensions.First(e => e.Extension == ".txt").FileType,
                     FileExtension.FileExtensions.First(e => e.Extension == ".log").FileType);
                 Assert.Equal("German", File_Types_Editor.Properties.Settings.Default.Language);
+
+                var filter = Field<FilterTextBox>(form, "filterTextBoxSearch");
+                filter.Text = "html doc";
+                Assert.Equal(new[] { ".htm", ".html" }, Rows(extensions).Select(r => r[0]).OrderBy(e => e));
+                filter.Text = "";
+                Assert.Equal(rows.Count, extensions.Items.Count);
+
+                extensions.Items.Cast<ListViewItem>().Single(i => i.Text == ".htm").Selected = true;
+                var commands = Field<ObjectListView>(form, "objectListViewContextMenu");
+                Assert.Equal(new[] { "edit", "open" }, Rows(commands).Select(r => r[2]).OrderBy(k => k));
+                Assert.True(commands.Items.Cast<ListViewItem>().All(i => i.Checked));
+                Assert.True(form.toolStripButtonAddCommand.Enabled);
                 form.Close();
             }
             Assert.Matches(@"^-?\d+,-?\d+,\d+,\d+,Normal;\d+;\d+$", (string)Registry.GetValue(settingsKey, "WindowSettings", null));

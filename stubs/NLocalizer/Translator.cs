@@ -31,7 +31,7 @@ namespace NLocalizer
                 {
                     var separator = line.IndexOf('=');
                     if (separator > 0)
-                        texts[line.Substring(0, separator).Trim()] = line.Substring(separator + 1).Replace("\\n", "\n");
+                        texts[line.Substring(0, separator).Trim()] = line.Substring(separator + 1);
                 }
                 _languages[Path.GetFileNameWithoutExtension(file)] = texts;
             }
