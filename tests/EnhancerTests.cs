@@ -24,6 +24,24 @@ namespace Tests
     public class EnhancerTests
     {
         [Fact]
+        public void LauncherStartsAgainAfterItsDefaultSettingsWereSaved()
+        {
+            // As on a clean clone: no user.config, where Mono's settings store keeps the launcher's.
+            Settings.Default.Save();
+            foreach (var userConfig in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+                if (File.ReadAllText(userConfig).Contains(typeof(Settings).FullName))
+                    File.Delete(userConfig);
+            new Settings { WindowSettings = "22,22,774,655,Normal" }.Save();
+            var saved = new Settings();
+            Assert.Equal("English", saved.Language);
+            Assert.True(saved.EnableUpdateNotification);
+
+            Settings.Default.Reload();
+            using (var form = new FormMain())
+                typeof(FormMain).GetMethod("FormMain_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
         public void LicenceIsRefusedUntilTheLicenceServerAcceptsTheStoredKey()
         {
             Registry.CurrentUser.DeleteSubKeyTree(@"Software\ZalroVia\Right Click Enhancer Professional", false);

@@ -134,6 +134,7 @@ namespace Tests
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.None, dialog.DialogResult);
                 Assert.Equal(Messages.EmptyIconError, errors.GetError(icon));
+                Assert.Equal(Messages.EmptyProgIDError, errors.GetError(progId));
 
                 progId.Text = "txtfile";
                 icon.Text = "f5.ico,0";

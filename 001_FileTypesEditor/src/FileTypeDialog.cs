@@ -44,9 +44,9 @@ namespace File_Types_Editor
                 errorProvider.SetError(textBoxProgID, "");
             }
 
-            // Duplicates are checked only when adding. In edit mode the ProgID box is read-only
-            // and the key already exists.
-            if (!_edit)
+            // Duplicates are checked only when adding a non-empty ProgID. In edit mode the ProgID box
+            // is read-only and the key already exists.
+            if (!_edit && !error)
             {
                 if (Registry.ClassesRoot.OpenSubKey(textBoxProgID.Text) != null)
                 {
