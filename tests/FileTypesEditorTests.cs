@@ -136,7 +136,7 @@ namespace Tests
                 Assert.Equal(Messages.EmptyIconError, errors.GetError(icon));
                 Assert.Equal(Messages.EmptyProgIDError, errors.GetError(progId));
 
-                progId.Text = "txtfile";
+                progId.Text = " txtfile ";
                 icon.Text = "f5.ico,0";
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.None, dialog.DialogResult);
@@ -210,6 +210,11 @@ namespace Tests
 
             Assert.Null(Registry.ClassesRoot.OpenSubKey(".f9"));
             Assert.DoesNotContain(fileExtension, FileExtension.FileExtensions);
+
+            // Registered for the current user alone.
+            Registry.CurrentUser.CreateSubKey(@"Software\Classes\.f9user").Close();
+            Assert.True(new FileExtension { Extension = ".f9user", FileType = new FileType { ProgID = ".f9user" } }.Remove());
+            Assert.Null(Registry.CurrentUser.OpenSubKey(@"Software\Classes\.f9user"));
         }
 
         [Fact]
@@ -265,6 +270,17 @@ namespace Tests
             }
             Assert.Equal("Print Now", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print", null, null));
             Assert.Equal(@"""print.exe"" /p ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print\command", null, null));
+
+            // A command line without quotes is kept whole in Location and written back as it was.
+            var open = new MenuCommand { Name = "Open", Location = "viewer.exe %1", FileType = fileType, EnabledFlag = true };
+            open.Add();
+            using (var dialog = new CommandDialog { MenuCommandToChange = open })
+            {
+                dialog.Show();
+                Field<TextBox>(dialog, "textBoxName").Text = "Open Now";
+                dialog.buttonAccept.PerformClick();
+            }
+            Assert.Equal("viewer.exe %1", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Open\command", null, null));
         }
 
         [Fact]
@@ -314,6 +330,7 @@ namespace Tests
             using (var child = source.CreateSubKey(@"child\grandchild"))
             {
                 source.SetValue("text", "value");
+                source.SetValue("path", @"%HOME%\notepad.exe", RegistryValueKind.ExpandString);
                 child.SetValue("number", 7, RegistryValueKind.DWord);
                 using (var destination = Registry.CurrentUser.CreateSubKey(@"Software\Tests\MoveDestination"))
                     Assert.True(HelperMethods.RegistryMove(source, destination));
@@ -322,6 +339,7 @@ namespace Tests
             using (var destination = Registry.CurrentUser.OpenSubKey(@"Software\Tests\MoveDestination"))
             {
                 Assert.Equal("value", destination.GetValue("text"));
+                Assert.Equal(@"%HOME%\notepad.exe", destination.GetValue("path", null, RegistryValueOptions.DoNotExpandEnvironmentNames));
                 using (var grandchild = destination.OpenSubKey(@"child\grandchild"))
                 {
                     Assert.Equal(7, grandchild.GetValue("number"));

@@ -100,13 +100,16 @@ namespace File_Types_Editor
                 // "openwithnotepad". Names that differ only in spacing or case therefore map to
                 // the same key and are rejected below.
                 keyName = textBoxName.Text.Replace(" ", string.Empty).ToLower();
-                if(Registry.ClassesRoot.OpenSubKey(string.Format(@"{0}\shell\{1}", FileTypeToAddCommand.ProgID, keyName)) != null)
+                using(var existingKey = Registry.ClassesRoot.OpenSubKey(string.Format(@"{0}\shell\{1}", FileTypeToAddCommand.ProgID, keyName)))
                 {
-                    errorProvider.SetError(textBoxName, Messages.ContextMenuEntryExistsError);
-                    error = true;
+                    if(existingKey != null)
+                    {
+                        errorProvider.SetError(textBoxName, Messages.ContextMenuEntryExistsError);
+                        error = true;
+                    }
+                    else
+                        errorProvider.SetError(textBoxName, "");
                 }
-                else
-                    errorProvider.SetError(textBoxName, "");
             }
 
             // This runs after the duplicate check, so an empty name shows the empty-name message
@@ -180,7 +183,7 @@ namespace File_Types_Editor
         /// </summary>
         private void CommandDialog_Load(object sender, EventArgs e)
         {
-            if(Environment.OSVersion.Version.Major > 5 && Environment.OSVersion.Version.Minor > 0)
+            if(Environment.OSVersion.Version >= new Version(6, 1))
             {
                 //enable controls
                 textBoxIcon.Enabled = true;

@@ -185,11 +185,14 @@ namespace File_Types_Editor
         {
             try
             {
-                Registry.LocalMachine.DeleteSubKeyTree(@"Software\Classes\" + Extension);
+                // The extension may be registered for the current user, the machine or both.
+                Registry.CurrentUser.DeleteSubKeyTree(@"Software\Classes\" + Extension, false);
+                Registry.LocalMachine.DeleteSubKeyTree(@"Software\Classes\" + Extension, false);
                 HelperMethods.SHChangeNotify(0x8000000, 0, IntPtr.Zero, IntPtr.Zero);
-                // The entry leaves the list only after the registry delete succeeded. Any
-                // exception leaves the list as it is and returns false.
+                // The entry leaves the lists only after the registry delete succeeded. Any
+                // exception leaves them as they are and returns false.
                 FileExtensions.Remove(this);
+                FileType.FileExtensions.Remove(this);
                 return true;
             }
             catch (Exception)

@@ -41,10 +41,9 @@ namespace File_Types_Editor
                     {
                         using (var subKey = Registry.ClassesRoot.OpenSubKey(item))
                         {
-                            // Only classes with a subkey named exactly "shell" are listed here.
-                            // This Contains check is case-sensitive, unlike the lowercase
-                            // comparison in GetContextMenu.
-                            if (subKey != null && subKey.GetSubKeyNames().Contains("shell"))
+                            // Only classes with a "shell" subkey are listed here. As in
+                            // GetContextMenu, its name is matched in any case.
+                            if (subKey != null && subKey.GetSubKeyNames().Contains("shell", StringComparer.OrdinalIgnoreCase))
                             {
                                 var newObject = new FileType
                                 {
@@ -238,7 +237,9 @@ namespace File_Types_Editor
                     if (fileTypeKey != null)
                     {
                         fileTypeKey.SetValue(null, Description);
-                        fileTypeKey.CreateSubKey("shell");
+                        using (fileTypeKey.CreateSubKey("shell"))
+                        {
+                        }
                         using (var defaultIconKey = fileTypeKey.CreateSubKey("DefaultIcon"))
                         {
                             if (defaultIconKey != null)

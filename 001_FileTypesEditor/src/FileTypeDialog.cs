@@ -48,14 +48,18 @@ namespace File_Types_Editor
             // is read-only and the key already exists.
             if (!_edit && !error)
             {
-                if (Registry.ClassesRoot.OpenSubKey(textBoxProgID.Text) != null)
+                // The ProgID is checked as Add will write it, trimmed.
+                using (var progIdKey = Registry.ClassesRoot.OpenSubKey(textBoxProgID.Text.Trim()))
                 {
-                    error = true;
-                    errorProvider.SetError(textBoxProgID, Messages.ProgIDExitsError);
-                }
-                else
-                {
-                    errorProvider.SetError(textBoxProgID, "");
+                    if (progIdKey != null)
+                    {
+                        error = true;
+                        errorProvider.SetError(textBoxProgID, Messages.ProgIDExitsError);
+                    }
+                    else
+                    {
+                        errorProvider.SetError(textBoxProgID, "");
+                    }
                 }
             }
 

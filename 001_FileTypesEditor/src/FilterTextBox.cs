@@ -46,7 +46,8 @@ namespace File_Types_Editor
                     FlatStyle = FlatStyle.Flat,
                     Image = ClearButtonImage,
                     Dock = DockStyle.Right,
-                    Visible = false,
+                    // Text set before the control was created shows the button at once.
+                    Visible = !string.IsNullOrEmpty(Text),
                     Cursor = Cursors.Default
                 };
 

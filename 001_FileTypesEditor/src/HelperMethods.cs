@@ -173,7 +173,10 @@ namespace File_Types_Editor
                             // rejects.
                             var iconPath = new StringBuilder(icon);
                             ushort num;
-                            return Icon.FromHandle(ExtractAssociatedIcon(IntPtr.Zero, iconPath, out num)).ToBitmap();
+                            IntPtr iconHandle = ExtractAssociatedIcon(IntPtr.Zero, iconPath, out num);
+                            var bitmap = Icon.FromHandle(iconHandle).ToBitmap();
+                            DestroyIcon(iconHandle);
+                            return bitmap;
                         }
                     }
                 }
@@ -219,7 +222,7 @@ namespace File_Types_Editor
         /// </summary>     
         public static void ExportRegistry(string registryPath)
         {
-            var exportSave = new SaveFileDialog { Filter = @"Registry files(*.reg)|.reg" };
+            var exportSave = new SaveFileDialog { Filter = @"Registry files(*.reg)|*.reg" };
             if (exportSave.ShowDialog().Equals(DialogResult.OK))
                 Export(exportSave.FileName, registryPath);
         }
@@ -242,21 +245,22 @@ namespace File_Types_Editor
         /// <param name="registryCollection">list of registry key path to export</param>
         public static void ExportRegistryAll(List<string> registryCollection)
         {
-            var exportSave = new SaveFileDialog { Filter = @"Registry files(*.reg)|.reg" };
+            var exportSave = new SaveFileDialog { Filter = @"Registry files(*.reg)|*.reg" };
             if (exportSave.ShowDialog().Equals(DialogResult.OK))
             {
                 string exportPath = exportSave.FileName;
                 for (var i = 0; i < registryCollection.Count; i++)
                 {
                     string registryPath = registryCollection[i];
-                    string exportRegistryTemp = Path.GetTempFileName();
 
                     // The first key creates the file with its header. Later keys are exported to a
                     // temp file and appended.
                     if (!i.Equals(0))
                     {
+                        string exportRegistryTemp = Path.GetTempFileName();
                         Export(exportRegistryTemp, registryPath);
                         string[] lines = File.ReadAllLines(exportRegistryTemp);
+                        File.Delete(exportRegistryTemp);
 
                         // Unicode matches the UTF-16 text that regedit writes.
                         using (var sw = new StreamWriter(exportPath, true, Encoding.Unicode))
@@ -291,6 +295,7 @@ namespace File_Types_Editor
                 process.Start();
                 // Waits so the file is complete before ExportRegistryAll reads it.
                 process.WaitForExit();
+                process.Dispose();
             }
             catch (Exception)
             {
@@ -318,7 +323,8 @@ namespace File_Types_Editor
 
             if (tempKeys[0].Contains(@"HKEY_CLASSES_ROOT"))
             {
-                if ((Registry.ClassesRoot.OpenSubKey(key) != null))
+                using (var existingKey = Registry.ClassesRoot.OpenSubKey(key))
+                if (existingKey != null)
                 {
                     try
                     {
@@ -341,7 +347,8 @@ namespace File_Types_Editor
 
             if (tempKeys[0].Contains(@"HKEY_LOCAL_MACHINE"))
             {
-                if ((Registry.LocalMachine.OpenSubKey(key) != null))
+                using (var existingKey = Registry.LocalMachine.OpenSubKey(key))
+                if (existingKey != null)
                 {
                     try
                     {
@@ -358,7 +365,8 @@ namespace File_Types_Editor
 
             if (tempKeys[0].Contains(@"HKEY_CURRENT_USER"))
             {
-                if ((Registry.CurrentUser.OpenSubKey(key) != null))
+                using (var existingKey = Registry.CurrentUser.OpenSubKey(key))
+                if (existingKey != null)
                 {
                     try
                     {
@@ -376,7 +384,8 @@ namespace File_Types_Editor
 
             if (tempKeys[0].Contains(@"HKEY_CURRENT_CONFIG"))
             {
-                if ((Registry.CurrentConfig.OpenSubKey(key) != null))
+                using (var existingKey = Registry.CurrentConfig.OpenSubKey(key))
+                if (existingKey != null)
                 {
                     try
                     {
@@ -394,7 +403,8 @@ namespace File_Types_Editor
 
             if (tempKeys[0].Contains(@"HKEY_USERS"))
             {
-                if ((Registry.Users.OpenSubKey(key) != null))
+                using (var existingKey = Registry.Users.OpenSubKey(key))
+                if (existingKey != null)
                 {
                     try
                     {
@@ -424,7 +434,8 @@ namespace File_Types_Editor
                 {
                     foreach (string key in sourceKey.GetValueNames())
                     {
-                        destinationKey.SetValue(key, sourceKey.GetValue(key), sourceKey.GetValueKind(key));
+                        // Read unexpanded, so an expandable string keeps its variables.
+                        destinationKey.SetValue(key, sourceKey.GetValue(key, null, RegistryValueOptions.DoNotExpandEnvironmentNames), sourceKey.GetValueKind(key));
                     }
 
                 }
@@ -433,8 +444,9 @@ namespace File_Types_Editor
                 {
                     foreach (string key in sourceKey.GetSubKeyNames())
                     {
-                        var tempKey = destinationKey.CreateSubKey(key);
-                        RegistryCopy(sourceKey.OpenSubKey(key), tempKey);
+                        using (var tempKey = destinationKey.CreateSubKey(key))
+                        using (var sourceSubKey = sourceKey.OpenSubKey(key))
+                            RegistryCopy(sourceSubKey, tempKey);
                     }
                 }
             }

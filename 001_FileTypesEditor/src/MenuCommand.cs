@@ -78,12 +78,11 @@ namespace File_Types_Editor
                             if (nameKey != null)
                             {
                                 // The unnamed default value is the menu text. Icon is written only
-                                // on OS version 6.x with a minor above 0, e.g. 6.1 yes, but 6.0
-                                // and 10.0 no.
+                                // on OS version 6.1 or later, e.g. 6.1 and 10.0 yes, but 6.0 no.
                                 nameKey.SetValue(null, Name);
 
                                 //Setting icon
-                                if (Environment.OSVersion.Version.Major.Equals(6) && Environment.OSVersion.Version.Minor > 0)
+                                if (Environment.OSVersion.Version >= new Version(6, 1))
                                     nameKey.SetValue("Icon", Icon);
                                 // With arguments, the location is quoted: C:\x.exe and %1 give
                                 // "C:\x.exe" %1. Without arguments, the location is stored as is.
@@ -118,11 +117,12 @@ namespace File_Types_Editor
             try
             {
                 // Registry.SetValue needs the full path with the hive, which RegistryPath holds.
-                // Here the location is always quoted, even with empty arguments. The default value
-                // is named "" rather than null, which Mono's Registry.SetValue rejects.
+                // As in Add, the location is quoted only with arguments, so an unquoted command
+                // line kept whole in Location stays as it is. The default value is named "" rather
+                // than null, which Mono's Registry.SetValue rejects.
                 Registry.SetValue(RegistryPath, "", Name);
                 Registry.SetValue(RegistryPath, "Icon", Icon);
-                Command = string.Format(@"""{0}"" {1}", Location, Arguments);
+                Command = !string.IsNullOrEmpty(Arguments) ? string.Format(@"""{0}"" {1}", Location, Arguments) : Location;
                 Registry.SetValue(RegistryPath + "\\command", "", Command);
             }
             catch (UnauthorizedAccessException unauthorizedAccessException)
@@ -148,11 +148,11 @@ namespace File_Types_Editor
                     // and KeyName, so Enable can rebuild the shell path.
                     using (RegistryKey newRegistryKey = Registry.LocalMachine.CreateSubKey(String.Format(@"SOFTWARE\ZalroVia\Right Click Editor\{0}\{1}", FileType.ProgID, KeyName)))
                     {
-                        if (newRegistryKey != null)
+                        if (newRegistryKey != null && HelperMethods.RegistryMove(currentRegistryKey, newRegistryKey))
                         {
+                            // The path follows the key only once it has moved.
                             RegistryPath = newRegistryKey.ToString();
-                            if (HelperMethods.RegistryMove(currentRegistryKey, newRegistryKey))
-                                return;
+                            return;
                         }
                     }
                 }
@@ -177,11 +177,11 @@ namespace File_Types_Editor
                 {
                     using (RegistryKey newRegistryKey = Registry.ClassesRoot.CreateSubKey(String.Format(@"{0}\shell\{1}", FileType.ProgID, KeyName)))
                     {
-                        if (newRegistryKey != null)
+                        if (newRegistryKey != null && HelperMethods.RegistryMove(currentRegistryKey, newRegistryKey))
                         {
+                            // The path follows the key only once it has moved.
                             RegistryPath = newRegistryKey.ToString();
-                            if (HelperMethods.RegistryMove(currentRegistryKey, newRegistryKey))
-                                return;
+                            return;
                         }
                     }
                 }

@@ -190,6 +190,7 @@ namespace Right_Click_Enhancer_Professional
                 var key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\App Paths\rightclickenhancerprofessional.exe");
                 if (key != null)
                 {
+                    key.Close();
                     Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = Helper.GetCultureInfo(Translator.Translation.CurrentLanguage);
                     AutoUpdater.Start("http://updates.example/right-click-enhancer-professional.xml");
                 }
