@@ -324,99 +324,109 @@ namespace File_Types_Editor
             if (tempKeys[0].Contains(@"HKEY_CLASSES_ROOT"))
             {
                 using (var existingKey = Registry.ClassesRoot.OpenSubKey(key))
-                if (existingKey != null)
                 {
-                    try
+                    if (existingKey != null)
                     {
-                        // Opens the source for writing, so a lack of rights shows up before
-                        // anything is copied.
-                        Registry.ClassesRoot.CreateSubKey(key);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        return false;
-                    }
+                        try
+                        {
+                            // Opens the source for writing, so a lack of rights shows up before
+                            // anything is copied.
+                            Registry.ClassesRoot.CreateSubKey(key);
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            return false;
+                        }
 
 
-                    RegistryCopy(sourceKey, destinationKey);
-                    // Deleting only after the copy means an exception during the copy leaves the
-                    // source in place.
-                    Registry.ClassesRoot.DeleteSubKeyTree(key);
+                        RegistryCopy(sourceKey, destinationKey);
+                        // Deleting only after the copy means an exception during the copy leaves the
+                        // source in place.
+                        Registry.ClassesRoot.DeleteSubKeyTree(key);
+                    }
                 }
             }
 
             if (tempKeys[0].Contains(@"HKEY_LOCAL_MACHINE"))
             {
                 using (var existingKey = Registry.LocalMachine.OpenSubKey(key))
-                if (existingKey != null)
                 {
-                    try
+                    if (existingKey != null)
                     {
-                        Registry.LocalMachine.CreateSubKey(key);
+                        try
+                        {
+                            Registry.LocalMachine.CreateSubKey(key);
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            return false;
+                        }
+                        RegistryCopy(sourceKey, destinationKey);
+                        Registry.LocalMachine.DeleteSubKeyTree(key);
                     }
-                    catch (UnauthorizedAccessException)
-                    {
-                        return false;
-                    }
-                    RegistryCopy(sourceKey, destinationKey);
-                    Registry.LocalMachine.DeleteSubKeyTree(key);
                 }
             }
 
             if (tempKeys[0].Contains(@"HKEY_CURRENT_USER"))
             {
                 using (var existingKey = Registry.CurrentUser.OpenSubKey(key))
-                if (existingKey != null)
                 {
-                    try
+                    if (existingKey != null)
                     {
-                        Registry.CurrentUser.CreateSubKey(key);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        return false;
-                    }
+                        try
+                        {
+                            Registry.CurrentUser.CreateSubKey(key);
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            return false;
+                        }
 
-                    RegistryCopy(sourceKey, destinationKey);
-                    Registry.CurrentUser.DeleteSubKeyTree(key);
+                        RegistryCopy(sourceKey, destinationKey);
+                        Registry.CurrentUser.DeleteSubKeyTree(key);
+                    }
                 }
             }
 
             if (tempKeys[0].Contains(@"HKEY_CURRENT_CONFIG"))
             {
                 using (var existingKey = Registry.CurrentConfig.OpenSubKey(key))
-                if (existingKey != null)
                 {
-                    try
+                    if (existingKey != null)
                     {
-                        Registry.CurrentConfig.CreateSubKey(key);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        return false;
-                    }
+                        try
+                        {
+                            Registry.CurrentConfig.CreateSubKey(key);
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            return false;
+                        }
 
-                    RegistryCopy(sourceKey, destinationKey);
-                    Registry.CurrentConfig.DeleteSubKeyTree(key);
+                        RegistryCopy(sourceKey, destinationKey);
+                        Registry.CurrentConfig.DeleteSubKeyTree(key);
+                    }
                 }
             }
 
             if (tempKeys[0].Contains(@"HKEY_USERS"))
             {
                 using (var existingKey = Registry.Users.OpenSubKey(key))
-                if (existingKey != null)
                 {
-                    try
+                    if (existingKey != null)
                     {
-                        Registry.Users.CreateSubKey(key);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        return false;
-                    }
+                        try
+                        {
+                            Registry.Users.CreateSubKey(key);
+                        }
+                        catch (UnauthorizedAccessException)
+                        {
+                            return false;
+                        }
 
-                    RegistryCopy(sourceKey, destinationKey);
-                    Registry.Users.DeleteSubKeyTree(key);
+                        RegistryCopy(sourceKey, destinationKey);
+                        Registry.Users.DeleteSubKeyTree(key);
+                    }
                 }
             }
             return true;
