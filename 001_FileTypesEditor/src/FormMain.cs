@@ -63,14 +63,14 @@ namespace File_Types_Editor
             };
 
             // Restore filter information
-            var editLogsState = Convert.FromBase64String(Properties.Settings.Default.ExtensionsListState);
+            var extensionsListState = Convert.FromBase64String(Properties.Settings.Default.ExtensionsListState);
             // The saved state is a Base64 string because the setting holds text. RestoreState
             // receives the decoded bytes that SaveState produced at the last close.
-            objectListViewExtensions.RestoreState(editLogsState);
-            var toolLogsState = Convert.FromBase64String(Properties.Settings.Default.ContextMenuListState);
+            objectListViewExtensions.RestoreState(extensionsListState);
+            var contextMenuListState = Convert.FromBase64String(Properties.Settings.Default.ContextMenuListState);
             // The command list is restored separately so its columns and filter survive even while
             // it is empty.
-            objectListViewContextMenu.RestoreState(toolLogsState);
+            objectListViewContextMenu.RestoreState(contextMenuListState);
         }
         #endregion
 
@@ -375,12 +375,12 @@ namespace File_Types_Editor
                 Properties.Settings.Default.WindowSettings, this, this.splitContainerMain, this.splitContainerHorizontal);
 
             // Record filters
-            var editLogsState = this.objectListViewExtensions.SaveState();
-            var emailLogsState = this.objectListViewContextMenu.SaveState();
+            var extensionsListState = this.objectListViewExtensions.SaveState();
+            var contextMenuListState = this.objectListViewContextMenu.SaveState();
             // Base64 turns the SaveState byte arrays into the text form that the constructor
             // decodes.
-            Properties.Settings.Default.ExtensionsListState = Convert.ToBase64String(editLogsState);
-            Properties.Settings.Default.ContextMenuListState = Convert.ToBase64String(emailLogsState);
+            Properties.Settings.Default.ExtensionsListState = Convert.ToBase64String(extensionsListState);
+            Properties.Settings.Default.ContextMenuListState = Convert.ToBase64String(contextMenuListState);
 
             // Save settings
             Properties.Settings.Default.Save();
