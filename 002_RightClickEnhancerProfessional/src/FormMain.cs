@@ -50,16 +50,16 @@ namespace Right_Click_Enhancer_Professional
 
                 foreach (var toolItem in languageToolStripMenuItem.DropDownItems)
                 {
-                    var item2 = toolItem as ToolStripMenuItem;
-                    if (item2 == null)
+                    var menuItem = toolItem as ToolStripMenuItem;
+                    if (menuItem == null)
                         continue;
-                    if (item2.Text != item.Key)
+                    if (menuItem.Text != item.Key)
                         continue;
                     exist = true;
 
                     if (!item.Key.Equals(Settings.Default.Language))
                         continue;
-                    item2.Checked = true;
+                    menuItem.Checked = true;
                 }
                 if (exist)
                     continue;
