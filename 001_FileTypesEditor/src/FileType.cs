@@ -282,10 +282,10 @@ namespace File_Types_Editor
                 }
                 HelperMethods.SHChangeNotify(0x8000000, 0, IntPtr.Zero, IntPtr.Zero);
             }
-            catch (Exception xc)
+            catch (Exception ex)
             {
                 // Errors are shown to the user rather than returned.
-                MessageBox.Show(xc.Message, xc.GetType().ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, ex.GetType().ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -51,8 +51,7 @@ namespace File_Types_Editor
                     Cursor = Cursors.Default
                 };
 
-                ClearButton.Click += (c,
-                    d) =>
+                ClearButton.Click += (sender, e) =>
                 {
                     Clear();
                 };

@@ -172,8 +172,8 @@ namespace File_Types_Editor
                             // The native call is the fallback for paths the managed method
                             // rejects.
                             var iconPath = new StringBuilder(icon);
-                            ushort num;
-                            IntPtr iconHandle = ExtractAssociatedIcon(IntPtr.Zero, iconPath, out num);
+                            ushort iconIndex;
+                            IntPtr iconHandle = ExtractAssociatedIcon(IntPtr.Zero, iconPath, out iconIndex);
                             var bitmap = Icon.FromHandle(iconHandle).ToBitmap();
                             DestroyIcon(iconHandle);
                             return bitmap;
