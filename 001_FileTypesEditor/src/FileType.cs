@@ -193,8 +193,7 @@ namespace File_Types_Editor
                                             {
                                                 for (var i = 1; i < commands.Length; i++)
                                                 {
-                                                    var command = commands[i];
-                                                    newObject.Arguments += String.Format("{0} ", command);
+                                                    newObject.Arguments += String.Format("{0} ", commands[i]);
                                                 }
                                             }
                                         }
@@ -217,7 +216,7 @@ namespace File_Types_Editor
                                 // The icon comes from a value named "icon", in any case, on the
                                 // verb key.
                                 if (menuCommandValueName.ToLower().Equals("icon"))
-                                    menuCommand.Icon = (key.GetValue(menuCommandValueName).ToString());
+                                    menuCommand.Icon = key.GetValue(menuCommandValueName).ToString();
                             }
                         }
                     }

@@ -59,11 +59,10 @@ namespace File_Types_Editor
 
             for (int i = 0; i < args.Length; i++)
             {
-                String arg = args[i];
-                String currArg = arg;
+                String currArg = args[i];
                 if (i.Equals(0))
                 {
-                    currArg = arg.Trim().TrimMatchingQuotes('\"');
+                    currArg = currArg.Trim().TrimMatchingQuotes('\"');
                 }
 
                 if (string.IsNullOrEmpty(currArg))
@@ -476,8 +475,7 @@ namespace File_Types_Editor
         {
             foreach (Control control in controls)
             {
-                var controlFont = new Font(SystemFonts.MessageBoxFont.FontFamily, control.Font.SizeInPoints, control.Font.Style, GraphicsUnit.Point);
-                control.Font = controlFont;
+                control.Font = new Font(SystemFonts.MessageBoxFont.FontFamily, control.Font.SizeInPoints, control.Font.Style, GraphicsUnit.Point);
                 // Controls nested in containers are not in form.Controls, hence the recursion.
                 if (control.HasChildren)
                 {
