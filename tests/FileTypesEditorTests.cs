@@ -83,21 +83,21 @@ namespace Tests
         [Fact]
         public void AddedExtensionIsRegisteredWithItsFileType()
         {
-            var fileExtension = AddExtension(".f19", "f19file");
+            var fileExtension = AddExtension(".assoc", "assocfile");
 
-            Assert.Equal("f19file", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f19", null, null));
-            Assert.Equal("f19file document", Registry.GetValue(@"HKEY_CLASSES_ROOT\f19file", null, null));
-            Assert.Equal("f19file.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\f19file\DefaultIcon", null, null));
-            Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"f19file\shell"));
-            Assert.Same(fileExtension.FileType, FileType.FileTypes["f19file"]);
+            Assert.Equal("assocfile", Registry.GetValue(@"HKEY_CLASSES_ROOT\.assoc", null, null));
+            Assert.Equal("assocfile document", Registry.GetValue(@"HKEY_CLASSES_ROOT\assocfile", null, null));
+            Assert.Equal("assocfile.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\assocfile\DefaultIcon", null, null));
+            Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"assocfile\shell"));
+            Assert.Same(fileExtension.FileType, FileType.FileTypes["assocfile"]);
         }
 
         [Fact]
         public void ChangeFileTypeDialogMovesTheExtensionToTheChosenType()
         {
-            var fileExtension = AddExtension(".f4", "f4old");
+            var fileExtension = AddExtension(".switch", "switchold");
             var oldFileType = fileExtension.FileType;
-            var newFileType = new FileType { ProgID = "f4new", Description = "F4 New", Icon = "f4.ico,0" };
+            var newFileType = new FileType { ProgID = "switchnew", Description = "Switch New", Icon = "switchnew.ico,0" };
             newFileType.Add();
             using (var dialog = new ChangeFileType { FileExtensionToChange = fileExtension })
             {
@@ -115,7 +115,7 @@ namespace Tests
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
-            Assert.Equal("f4new", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f4", null, null));
+            Assert.Equal("switchnew", Registry.GetValue(@"HKEY_CLASSES_ROOT\.switch", null, null));
             Assert.Same(newFileType, fileExtension.FileType);
             Assert.Contains(fileExtension, newFileType.FileExtensions);
             Assert.DoesNotContain(fileExtension, oldFileType.FileExtensions);
@@ -137,52 +137,52 @@ namespace Tests
                 Assert.Equal(Messages.EmptyProgIDError, errors.GetError(progId));
 
                 progId.Text = " txtfile ";
-                icon.Text = "f5.ico,0";
+                icon.Text = "added.ico,0";
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.None, dialog.DialogResult);
                 Assert.Equal(Messages.ProgIDExitsError, errors.GetError(progId));
 
-                progId.Text = "f5file";
-                Field<TextBox>(dialog, "textBoxDescription").Text = "F5 Document";
+                progId.Text = "addedfile";
+                Field<TextBox>(dialog, "textBoxDescription").Text = "Added Document";
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
-            Assert.Equal("F5 Document", Registry.GetValue(@"HKEY_CLASSES_ROOT\f5file", null, null));
-            Assert.Equal("f5.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\f5file\DefaultIcon", null, null));
-            Assert.True(FileType.FileTypes.ContainsKey("f5file"));
+            Assert.Equal("Added Document", Registry.GetValue(@"HKEY_CLASSES_ROOT\addedfile", null, null));
+            Assert.Equal("added.ico,0", Registry.GetValue(@"HKEY_CLASSES_ROOT\addedfile\DefaultIcon", null, null));
+            Assert.True(FileType.FileTypes.ContainsKey("addedfile"));
         }
 
         [Fact]
         public void FileTypeDialogEditsDescriptionAndIcon()
         {
-            var fileType = AddExtension(".f6", "f6file").FileType;
+            var fileType = AddExtension(".edited", "editedfile").FileType;
             using (var dialog = new FileTypeDialog { FileTypeToChange = fileType })
             {
                 dialog.Show();
                 Assert.True(Field<TextBox>(dialog, "textBoxProgID").ReadOnly);
-                Field<TextBox>(dialog, "textBoxDescription").Text = "F6 Edited";
-                Field<TextBox>(dialog, "textBoxIcon").Text = "f6edited.ico,1";
+                Field<TextBox>(dialog, "textBoxDescription").Text = "Edited Document";
+                Field<TextBox>(dialog, "textBoxIcon").Text = "edited.ico,1";
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
-            Assert.Equal("F6 Edited", Registry.GetValue(@"HKEY_CLASSES_ROOT\f6file", null, null));
-            Assert.Equal("f6edited.ico,1", Registry.GetValue(@"HKEY_CLASSES_ROOT\f6file\DefaultIcon", null, null));
+            Assert.Equal("Edited Document", Registry.GetValue(@"HKEY_CLASSES_ROOT\editedfile", null, null));
+            Assert.Equal("edited.ico,1", Registry.GetValue(@"HKEY_CLASSES_ROOT\editedfile\DefaultIcon", null, null));
         }
 
         [Fact]
         public void RemovedFileTypeLeavesItsExtensionsAsTheirOwnTypes()
         {
-            AddExtension(".f7", "f7file");
+            AddExtension(".orphan", "orphanfile");
             FileExtension.GetFileExtensions();
-            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".f7");
+            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".orphan");
 
-            Assert.True(FileType.FileTypes["f7file"].Remove());
+            Assert.True(FileType.FileTypes["orphanfile"].Remove());
 
-            Assert.Null(Registry.ClassesRoot.OpenSubKey("f7file"));
-            Assert.Equal("", Registry.GetValue(@"HKEY_CLASSES_ROOT\.f7", null, null));
-            Assert.Equal(".f7", fileExtension.FileType.ProgID);
-            Assert.False(FileType.FileTypes.ContainsKey("f7file"));
-            Assert.False(new FileType { ProgID = "f7file" }.Remove());
+            Assert.Null(Registry.ClassesRoot.OpenSubKey("orphanfile"));
+            Assert.Equal("", Registry.GetValue(@"HKEY_CLASSES_ROOT\.orphan", null, null));
+            Assert.Equal(".orphan", fileExtension.FileType.ProgID);
+            Assert.False(FileType.FileTypes.ContainsKey("orphanfile"));
+            Assert.False(new FileType { ProgID = "orphanfile" }.Remove());
         }
 
         [Fact]
@@ -202,25 +202,25 @@ namespace Tests
         [Fact]
         public void RemovedExtensionLeavesTheRegistryAndTheList()
         {
-            AddExtension(".f9", "f9file");
+            AddExtension(".removed", "removedfile");
             FileExtension.GetFileExtensions();
-            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".f9");
+            var fileExtension = FileExtension.FileExtensions.Single(e => e.Extension == ".removed");
 
             Assert.True(fileExtension.Remove());
 
-            Assert.Null(Registry.ClassesRoot.OpenSubKey(".f9"));
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(".removed"));
             Assert.DoesNotContain(fileExtension, FileExtension.FileExtensions);
 
             // Registered for the current user alone.
-            Registry.CurrentUser.CreateSubKey(@"Software\Classes\.f9user").Close();
-            Assert.True(new FileExtension { Extension = ".f9user", FileType = new FileType { ProgID = ".f9user" } }.Remove());
-            Assert.Null(Registry.CurrentUser.OpenSubKey(@"Software\Classes\.f9user"));
+            Registry.CurrentUser.CreateSubKey(@"Software\Classes\.removeduser").Close();
+            Assert.True(new FileExtension { Extension = ".removeduser", FileType = new FileType { ProgID = ".removeduser" } }.Remove());
+            Assert.Null(Registry.CurrentUser.OpenSubKey(@"Software\Classes\.removeduser"));
         }
 
         [Fact]
         public void CommandDialogAddsACommandOnlyWithANewNameAndALocation()
         {
-            var fileType = AddExtension(".f10", "f10file").FileType;
+            var fileType = AddExtension(".viewed", "viewedfile").FileType;
             using (var dialog = new CommandDialog { FileTypeToAddCommand = fileType })
             {
                 dialog.Show();
@@ -238,8 +238,8 @@ namespace Tests
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
-            Assert.Equal("Open With Viewer", Registry.GetValue(@"HKEY_CLASSES_ROOT\f10file\shell\openwithviewer", null, null));
-            Assert.Equal(@"""C:\Tools\viewer.exe"" ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\f10file\shell\openwithviewer\command", null, null));
+            Assert.Equal("Open With Viewer", Registry.GetValue(@"HKEY_CLASSES_ROOT\viewedfile\shell\openwithviewer", null, null));
+            Assert.Equal(@"""C:\Tools\viewer.exe"" ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\viewedfile\shell\openwithviewer\command", null, null));
             Assert.Equal("openwithviewer", fileType.MenuCommands.Single().KeyName);
 
             using (var dialog = new CommandDialog { FileTypeToAddCommand = fileType })
@@ -257,7 +257,7 @@ namespace Tests
         [Fact]
         public void CommandDialogEditsTheCommand()
         {
-            var fileType = AddExtension(".f11", "f11file").FileType;
+            var fileType = AddExtension(".printed", "printedfile").FileType;
             var command = new MenuCommand { Name = "Print", Location = "print.exe", FileType = fileType, EnabledFlag = true };
             command.Add();
             using (var dialog = new CommandDialog { MenuCommandToChange = command })
@@ -268,8 +268,8 @@ namespace Tests
                 dialog.buttonAccept.PerformClick();
                 Assert.Equal(DialogResult.OK, dialog.DialogResult);
             }
-            Assert.Equal("Print Now", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print", null, null));
-            Assert.Equal(@"""print.exe"" /p ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Print\command", null, null));
+            Assert.Equal("Print Now", Registry.GetValue(@"HKEY_CLASSES_ROOT\printedfile\shell\Print", null, null));
+            Assert.Equal(@"""print.exe"" /p ""%1""", Registry.GetValue(@"HKEY_CLASSES_ROOT\printedfile\shell\Print\command", null, null));
 
             // A command line without quotes is kept whole in Location and written back as it was.
             var open = new MenuCommand { Name = "Open", Location = "viewer.exe %1", FileType = fileType, EnabledFlag = true };
@@ -280,39 +280,39 @@ namespace Tests
                 Field<TextBox>(dialog, "textBoxName").Text = "Open Now";
                 dialog.buttonAccept.PerformClick();
             }
-            Assert.Equal("viewer.exe %1", Registry.GetValue(@"HKEY_CLASSES_ROOT\f11file\shell\Open\command", null, null));
+            Assert.Equal("viewer.exe %1", Registry.GetValue(@"HKEY_CLASSES_ROOT\printedfile\shell\Open\command", null, null));
         }
 
         [Fact]
         public void DisabledCommandMovesToTheEditorsKeyAndBack()
         {
-            var fileType = AddExtension(".f12", "f12file").FileType;
+            var fileType = AddExtension(".played", "playedfile").FileType;
             var command = new MenuCommand { Name = "Play", Location = "player.exe", FileType = fileType, EnabledFlag = true };
             command.Add();
 
             command.Enabled = false;
             Assert.False(command.Enabled);
-            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"f12file\shell\Play"));
-            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\ZalroVia\Right Click Editor\f12file\Play\command", null, null));
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"playedfile\shell\Play"));
+            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\ZalroVia\Right Click Editor\playedfile\Play\command", null, null));
             fileType.GetContextMenu();
             Assert.False(fileType.MenuCommands.Single().Enabled);
 
             command.Enabled = true;
             Assert.True(command.Enabled);
-            Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ZalroVia\Right Click Editor\f12file\Play"));
-            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_CLASSES_ROOT\f12file\shell\Play\command", null, null));
+            Assert.Null(Registry.LocalMachine.OpenSubKey(@"SOFTWARE\ZalroVia\Right Click Editor\playedfile\Play"));
+            Assert.Equal("player.exe", Registry.GetValue(@"HKEY_CLASSES_ROOT\playedfile\shell\Play\command", null, null));
         }
 
         [Fact]
         public void RemovedCommandLeavesTheRegistryAndTheList()
         {
-            var fileType = AddExtension(".f13", "f13file").FileType;
+            var fileType = AddExtension(".burned", "burnedfile").FileType;
             var command = new MenuCommand { Name = "Burn", Location = "burn.exe", FileType = fileType, EnabledFlag = true };
             command.Add();
 
             Assert.True(command.Remove());
 
-            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"f13file\shell\Burn"));
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(@"burnedfile\shell\Burn"));
             Assert.Empty(fileType.MenuCommands);
         }
 
