@@ -29,11 +29,13 @@ case "$1" in
         tmp=$(mktemp -d)
         use_registry "$tmp"
         if [ -z "$DISPLAY" ]; then
-            Xvfb :97 -screen 0 1280x900x24 >/dev/null 2>&1 &
+            # Xvfb picks a free display and writes its number once it accepts connections.
+            Xvfb -displayfd 3 -screen 0 1280x900x24 3>"$tmp/display" >"$tmp/xvfb.log" 2>&1 &
             xvfb=$!
             trap 'kill $xvfb' EXIT
-            export DISPLAY=:97
-            sleep 1
+            for i in $(seq 150); do [ -s "$tmp/display" ] && break; sleep 0.2; done
+            [ -s "$tmp/display" ] || { cat "$tmp/xvfb.log" >&2; exit 1; }
+            export DISPLAY=:$(cat "$tmp/display")
         fi
         mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -noshadow ;;
     editor)
