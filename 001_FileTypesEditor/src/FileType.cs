@@ -236,9 +236,7 @@ namespace File_Types_Editor
                     if (fileTypeKey != null)
                     {
                         fileTypeKey.SetValue(null, Description);
-                        using (fileTypeKey.CreateSubKey("shell"))
-                        {
-                        }
+                        fileTypeKey.CreateSubKey("shell").Close();
                         using (var defaultIconKey = fileTypeKey.CreateSubKey("DefaultIcon"))
                         {
                             if (defaultIconKey != null)
